@@ -37,13 +37,13 @@ public static class player
 	}
 
 	static string shown (MonoBehaviour script) {
-		if (script is UIPanel) return script.gameObject.name + " " + ((UIPanel)script).alpha.ToString("0.00");
-		if (script is UILabel) return script.gameObject.name + " " + ((UILabel)script).text;
+		if (script is UIPanel panel) return script.gameObject.name + " " + panel.alpha.ToString("0.00");
+		if (script is UILabel label) return script.gameObject.name + " " + label.text;
 		if (script is ball) return "ball " + script.transform.eulerAngles;
 		return null;
 	}
 
-	public static void build (string level) {
+	internal static void build (string level) {
 		if (level == "EndScreen") {
 			var end = new GameObject("endGame").AddComponent<endGame>();
 			end.mainLabel = new GameObject("result").AddComponent<UILabel>();
