@@ -8,7 +8,7 @@ public static class player
 	static readonly string[] handlers = { "startGame", "moreGames", "rateMe", "back" };
 
 	public static void Main (string[] args) {
-		GameObject.all.Clear();
+		Application.Destroy(o => true);
 		Application.quit = false;
 		var ad = new GameObject("adMob");
 		ad.AddComponent<AdMobPlugin>();

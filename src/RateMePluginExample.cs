@@ -9,12 +9,19 @@ public class RateMePluginExample : MonoBehaviour
     
 	private void Start()
 	{
-		// Handlers are added and never removed.
+		// Handlers are removed in OnDestroy.
 		RateMeListener.OnRateClickedEvent += OnRateClicked;
         RateMeListener.OnRemindMeClickedEvent += OnRemindMeClicked;
         RateMeListener.OnCancelClickedEvent += OnCancelClicked;
 		// Four-argument TimeSpan is days, hours, minutes, seconds, so thirty seconds.
 		RateMe.setRemindMeDelay(new System.TimeSpan(0,0,0,30));// Remind me later in 30 seconds
+	}
+
+	private void OnDestroy()
+	{
+		RateMeListener.OnRateClickedEvent -= OnRateClicked;
+		RateMeListener.OnRemindMeClickedEvent -= OnRemindMeClicked;
+		RateMeListener.OnCancelClickedEvent -= OnCancelClicked;
 	}
 	
     private void OnGUI()

@@ -139,12 +139,17 @@ namespace UnityEngine
 
 		public static string loadedLevelName { get; private set; }
 
-		// Drops every object not kept and has the player build the new level.
+		// Destroys every object not kept and has the player build the new level.
 		public static void LoadLevel (string name) {
 			Console.WriteLine("level " + name);
-			GameObject.all.RemoveAll(o => !o.kept);
+			Destroy(o => !o.kept);
 			loadedLevelName = name;
 			player.build(name);
+		}
+
+		internal static void Destroy (Predicate<GameObject> destroyed) {
+			foreach (var o in GameObject.all.FindAll(destroyed)) o.SendMessage("OnDestroy");
+			GameObject.all.RemoveAll(destroyed);
 		}
 
 		public static void OpenURL (string url) {

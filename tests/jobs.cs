@@ -65,10 +65,11 @@ public class jobs
 
 	[Fact]
 	public void rateDialogAnswers () {
-		var screen = play("Football", "Ask the user to rate\nRate\nAsk the user to rate\nRemind Me Later\nAsk the user to rate\n");
-		Assert.Equal("dialog Rate this app! - If you enjoy it, rate it! [Rate] [Remind Me Later] [Don't ask again]", screen[2]);
-		Assert.Equal("open http://play.google.com/store/apps/details?id=YOUR_APP_ID", screen[3]);
-		Assert.Contains("RateMePluginExample - Rate button clicked", screen[4]);
+		// The menu is built twice; the first one's handlers go with it.
+		var screen = play("Football", "1\nback\nAsk the user to rate\nRate\nAsk the user to rate\nRemind Me Later\nAsk the user to rate\n");
+		Assert.Equal("dialog Rate this app! - If you enjoy it, rate it! [Rate] [Remind Me Later] [Don't ask again]", screen[5]);
+		Assert.Equal("open http://play.google.com/store/apps/details?id=YOUR_APP_ID", screen[6]);
+		Assert.Single(screen, "RateMePluginExample - Rate button clicked");
 		Assert.Contains("RateMePluginExample - RemindMe button clicked", screen);
 		Assert.Equal(2, screen.Count(l => l.StartsWith("dialog")));
 	}
